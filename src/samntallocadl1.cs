@@ -1,12 +1,12 @@
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 using System.Collections;
 using System.Collections.Generic;
 using System.Web;
 using System.Xml;
-using Ramco.VW.RT.State;
+using Norvano.VW.RT.State;
 using System;
-using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
+using Plf.Norvano.WebCallout.Interface;
+using Norvano.VW.RT.Web.Controls;
 
 namespace samntalloc_
 {

@@ -9,14 +9,14 @@ namespace samntalloc_
     /// interfaces, and by default every member returns a neutral value: true, null, an empty string
     /// or 1. Most hooks report failures through FillMessageObject and then rethrow.
     /// </summary>
-    public class samntallocent : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    public class samntallocent : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
     {
             #region Methods
 
               /// <summary>
               /// Returns null, meaning this hook supplies no control of its own.
               /// </summary>
-              public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+              public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
             {
                 try
                 {
@@ -86,7 +86,7 @@ namespace samntalloc_
             /// <summary>
             /// Returns null, meaning no global variable is supplied.
             /// </summary>
-            public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+            public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
             {
                 try
                 {
@@ -622,7 +622,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
         {
                try {
 					    
@@ -638,7 +638,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
         {
                try {
 					    
@@ -654,7 +654,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_End(ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
         {
                try {
 					    
@@ -670,7 +670,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_End(ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
         {
                try {
 					    
@@ -686,7 +686,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Exception exx)
+        public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Exception exx)
         {
                try {
 					    
@@ -702,7 +702,7 @@ namespace samntalloc_
              
         }
         
-        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Exception exx)
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Exception exx)
         {
                try {
 					    
@@ -718,7 +718,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Dictionary<string, object> htContextItems,ref string sControlID)
         {
                 try
                 {
@@ -734,7 +734,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref Hashtable htContextItems,ref string sControlID)
         {
                 try
                 {
@@ -750,7 +750,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Dictionary<string, object> htContextItems,ref string sControlID)
         {
                 try
                 {
@@ -766,7 +766,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref Hashtable htContextItems,ref string sControlID)
         {
                 try
                 {
@@ -782,7 +782,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems,ref string sControlID,ref Exception exx)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Dictionary<string, object> htContextItems,ref string sControlID,ref Exception exx)
         {
                 try
                 {
@@ -798,7 +798,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID,ref Exception exx)
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref Hashtable htContextItems,ref string sControlID,ref Exception exx)
         {
                 try
                 {
@@ -1099,7 +1099,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Dictionary<string, object> htContextItems)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Dictionary<string, object> htContextItems)
         {
                 try
                 {
@@ -1115,7 +1115,7 @@ namespace samntalloc_
              
         }
         
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Hashtable htContextItems)
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref Hashtable htContextItems)
         {
                 try
                 {
@@ -1178,7 +1178,7 @@ namespace samntalloc_
         /// These are passed by reference, so a body added here could replace them for the rest of
         /// the task.
         /// </summary>
-        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
            sTargetURL = "";
                 try
@@ -1195,7 +1195,7 @@ namespace samntalloc_
              
         }
         
-        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
            sTargetURL = "";
                 try
@@ -1216,7 +1216,7 @@ namespace samntalloc_
         /// Runs just before the service call. Returning true lets processing continue; a caught
         /// failure returns false.
         /// </summary>
-        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
            sTargetURL = "";
                 try
@@ -1233,7 +1233,7 @@ namespace samntalloc_
              
         }
         
-        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
            sTargetURL = "";
                 try
@@ -1254,7 +1254,7 @@ namespace samntalloc_
         /// Runs after the service call. bServiceResult carries the service outcome by reference and
         /// is left unchanged here.
         /// </summary>
-        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
         {
            sTargetURL = "";
                 try
@@ -1271,7 +1271,7 @@ namespace samntalloc_
              
         }
         
-        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
         {
            sTargetURL = "";
                 try
@@ -1288,7 +1288,7 @@ namespace samntalloc_
              
         }
         
-        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Dictionary<string, object> htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
         {
            sTargetURL = "";
                 try
@@ -1305,7 +1305,7 @@ namespace samntalloc_
              
         }
         
-        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails , out string sTargetURL,ref Hashtable htContextItems,ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
         {
            sTargetURL = "";
                 try
@@ -2301,8 +2301,8 @@ namespace samntalloc_
                 // "SessionManager". It is cast directly, so this only works while a request with
                 // session state is active. Any failure here, including a missing session or entry,
                 // is absorbed by the empty catch below.
-                Ramco.VW.RT.Web.Core.ISessionManager sessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage message = sessionManager.GetMessageObject();
+                Norvano.VW.RT.Web.Core.ISessionManager sessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Norvano.VW.RT.Web.Core.IMessage message = sessionManager.GetMessageObject();
                 // The error number, message text and calling method label are added to the
                 // session's message list with a fixed severity argument of "5" and an empty fourth
                 // argument. Every catch block in this class reports through this one call.
@@ -2317,12 +2317,12 @@ namespace samntalloc_
         /// The asynchronous hooks have no try/catch and no message reporting. Any exception thrown
         /// from a body added here goes straight to the caller.
         /// </summary>
-        public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
 
-        public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems)
         {
             return true;
         }
@@ -2332,22 +2332,22 @@ namespace samntalloc_
             return true;
         }
 
-        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_End(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
 
-        public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool EndPerformTask_After_ExecuteService(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }
@@ -2357,12 +2357,12 @@ namespace samntalloc_
             return true;
         }
 
-        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+        public bool EndPerformTask_After_Context(IAsyncResult ar, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
         {
             return true;
         }
 
-        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref Exception ex)
         {
             return true;
         }
@@ -2370,7 +2370,7 @@ namespace samntalloc_
         /// <summary>
         /// Returns true to let the asynchronous service call proceed.
         /// </summary>
-        public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
         {
             return true;
         }
@@ -2380,7 +2380,7 @@ namespace samntalloc_
             return true;
         }
 
-        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
         {
             return true;
         }
@@ -2390,7 +2390,7 @@ namespace samntalloc_
             return true;
         }
 
-        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Ramco.VW.RT.Web.Core.IContext ISMContext, ref  Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref  Ramco.VW.RT.Web.Core.IMessage IMsg, ref  Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Dictionary<string, object> htContextItems, ref  Norvano.VW.RT.Web.Core.IContext ISMContext, ref  Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref  Norvano.VW.RT.Web.Core.IMessage IMsg, ref  Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref  Norvano.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
         {
             return true;
         }

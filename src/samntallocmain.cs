@@ -16,10 +16,8 @@ using System.Web;
 
 using Norvano.VW.RT.Web.Core;
 using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Clients;
 using Norvano.VW.RT.State;
 
-using Plf.Web.Views;
 namespace samntalloc_
 {
 	/// <summary>
