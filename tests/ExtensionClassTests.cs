@@ -25,11 +25,20 @@ namespace samntalloc_.Tests
 
         private readonly Exception failure = new Exception("failed");
         private readonly XmlElement node = new XmlDocument().CreateElement("screen");
+        // What the host hands every hook: its context items, session manager, message list,
+        // and the context, launcher and data broker that it has none of here.
         private Dictionary<string, object> items = new Dictionary<string, object>();
+        private ISessionManager sessionManager = new SessionManager();
+        private IMessage messages;
+        private IContext hostContext;
+        private IScreenObjectLauncher launcher;
+        private IDataBroker broker;
+        private bool serviceResult = true;
 
         public ExtensionClassTests()
         {
             node.SetAttribute("tab", "main");
+            messages = sessionManager.GetMessageObject();
         }
 
         public void Dispose()
@@ -41,8 +50,6 @@ namespace samntalloc_.Tests
         public void ConstructionAndResetHooksSucceed(Type type)
         {
             IIlboCallOut callOut = (IIlboCallOut)Activator.CreateInstance(type);
-            ISessionManager sessionManager = new SessionManager();
-            IContext hostContext = null;
 
             Assert.True(callOut.Constructor_Start(ref items));
             callOut.AddViewInfo_Start(ref items);
@@ -127,12 +134,6 @@ namespace samntalloc_.Tests
         public void TaskStagesAnswerTrueWithNoTarget(Type type)
         {
             IIlboCallOut callOut = (IIlboCallOut)Activator.CreateInstance(type);
-            IContext hostContext = null;
-            ISessionManager sessionManager = new SessionManager();
-            IMessage messages = sessionManager.GetMessageObject();
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
-            bool serviceResult = true;
             string service = "save", url;
 
             Assert.True(callOut.PerformTask_Start("btnSave", "click", "", out url, ref items));
@@ -158,12 +159,6 @@ namespace samntalloc_.Tests
             IIlboCallOut callOut = (IIlboCallOut)Activator.CreateInstance(type);
             VWRequestState requestState = new VWRequestState();
             IAsyncResult result = Task.CompletedTask;
-            IContext hostContext = null;
-            ISessionManager sessionManager = new SessionManager();
-            IMessage messages = sessionManager.GetMessageObject();
-            IScreenObjectLauncher launcher = null;
-            IDataBroker broker = null;
-            bool serviceResult = true;
 
             Assert.True(callOut.BeginPerformTask_Start(null, requestState, ref items));
             Assert.True(callOut.BeginExecuteService_Start(null, requestState));
