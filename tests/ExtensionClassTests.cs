@@ -177,12 +177,12 @@ namespace samntalloc_.Tests
         public void FillMessageObjectRecordsOneMessageInTheSession(Type type)
         {
             object extension = Activator.CreateInstance(type);
-            SessionManager sessionManager = StartSession();
+            StartSession();
             HttpContext.Current.Session["SessionManager"] = sessionManager;
 
             FillMessageObject(extension, "samntalloc : PerformTask()", "ILBO0009", "failed");
 
-            string[] message = Assert.Single(((MessageList)sessionManager.GetMessageObject()).Entries);
+            string[] message = Assert.Single(((MessageList)messages).Entries);
             Assert.Equal(new[] { "ILBO0009", "failed", "samntalloc : PerformTask()", "", "5" }, message);
         }
 
@@ -190,24 +190,23 @@ namespace samntalloc_.Tests
         public void FillMessageObjectSwallowsItsOwnFailures(Type type)
         {
             object extension = Activator.CreateInstance(type);
-            SessionManager sessionManager = StartSession();
+            StartSession();
             HttpContext.Current.Session["SessionManager"] = sessionManager;
             HttpContext.Current = null;
 
             FillMessageObject(extension, "samntalloc : PerformTask()", "ILBO0009", "failed");
-            Assert.Empty(((MessageList)sessionManager.GetMessageObject()).Entries);
+            Assert.Empty(((MessageList)messages).Entries);
 
             StartSession();
             FillMessageObject(extension, "samntalloc : PerformTask()", "ILBO0009", "failed");
             Assert.Null(HttpContext.Current.Session["SessionManager"]);
         }
 
-        private static SessionManager StartSession()
+        private static void StartSession()
         {
             HttpContext httpContext = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
             SessionStateUtility.AddHttpSessionStateToContext(httpContext, new HttpSessionStateContainer("tests", new SessionStateItemCollection(), new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
             HttpContext.Current = httpContext;
-            return new SessionManager();
         }
 
         private static void FillMessageObject(object extension, string method, string number, string text)
