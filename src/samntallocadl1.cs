@@ -347,7 +347,7 @@ namespace samntalloc_
             {
 
                 //GetContextValue_Start
-                object returnObject = true;
+                object returnObject = null;
                 //GetContextValue_End
                 return returnObject;
             }

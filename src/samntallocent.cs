@@ -259,9 +259,9 @@ namespace samntalloc_
             {
                 try
                 {
-					// Returns the boxed value true for any context name, whereas the
-					// GetContextValue_Start, _End and _ErrHdlr hooks return null.
-					return true;
+					// Returns null for any context name, as the GetContextValue_Start,
+					// _End and _ErrHdlr hooks do.
+					return null;
                 }
 				//Start of Generation  of ILBO0014 
 				catch(Exception exx)

@@ -385,9 +385,8 @@ namespace samntalloc_
 
 
 
-				// Returns a boxed true for any context name. The GetContextValue_* hooks below
-				// return null instead.
-				return true;
+				// Returns null for any context name, as the GetContextValue_* hooks below do.
+				return null;
 
 
 			}

@@ -97,13 +97,13 @@ namespace samntalloc_.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void ContextValueIsTrueWhileItsHooksAnswerNull(Type type)
+        public void ContextValueAndItsHooksAnswerNull(Type type)
         {
             IContext context = (IContext)Activator.CreateInstance(type);
             string name = "allocQty";
 
             context.SetContextValue(name, 25);
-            Assert.Equal(true, context.GetContextValue(name));
+            Assert.Null(context.GetContextValue(name));
             Assert.Null(((IIlboCallOut)context).GetContextValue_Start(ref name, ref items));
             AssertHooksNeutral(context, "^(GetContextValue|SetContextValue)_");
         }
