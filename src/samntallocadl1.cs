@@ -24,15 +24,14 @@ namespace samntalloc_
         public IControl GetControl(string sControlID)
         {
 
-            // The try wraps only a null assignment today; it exists so that logic placed between
+            // The try wraps only a null return today; it exists so that logic placed between
             // the Start and End markers is reported and rethrown.
             try
             {
 
                 //GetControl_Start
-                IControl returnObject = null;
                 //GetControl_End   
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -57,9 +56,8 @@ namespace samntalloc_
             {
 
                 //GetDataItem_Start
-                string returnObject ="";
                 //GetDataItem_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -78,9 +76,8 @@ namespace samntalloc_
             {
 
                 //GetDataItemInstances_Start
-                long returnObject = 1;
                 //GetDataItemInstances_End  
-                return returnObject;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -142,9 +139,8 @@ namespace samntalloc_
             {
 
                 //GetVariable_Start
-                IGlobalVariable returnObject = null;
                 //GetVariable_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -165,11 +161,10 @@ namespace samntalloc_
             {
 
                 //PerformTask_Start
-                bool returnData = true;
  
                 //PerformTask_End
 
-                return returnData;
+                return true;
 
             }
             catch (Exception exx)
@@ -184,10 +179,9 @@ namespace samntalloc_
             try
             {
                 //PreProcess1_Start 
-                bool returnData = true;
                 //PreProcess1_End
 
-                return returnData;
+                return true;
 
             }
             catch (Exception exx)
@@ -203,10 +197,9 @@ namespace samntalloc_
             try
             {
                 //PreProcess2_Start 
-                bool returnData = true;
                 //PreProcess2_End
 
-                return returnData;
+                return true;
 
             }
             catch (Exception exx)
@@ -222,10 +215,9 @@ namespace samntalloc_
             try
             {
                 //PreProcess3_Start 
-                bool returnData = true;
                 //PreProcess3_End
 
-                return returnData;
+                return true;
 
 
             }
@@ -306,9 +298,8 @@ namespace samntalloc_
             {
 
                 //GetDisplayURL_Start
-                string returnObject = "";
                 //GetDisplayURL_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -347,9 +338,8 @@ namespace samntalloc_
             {
 
                 //GetContextValue_Start
-                object returnObject = null;
                 //GetContextValue_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -365,10 +355,9 @@ namespace samntalloc_
             try
             {
                 //Constructor_Start
-                bool returnData = true;
                 //Constructor_End
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -385,10 +374,9 @@ namespace samntalloc_
             try
             {
                 //Constructor_Start
-                bool returnData = true;
                 //Constructor_End
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -402,11 +390,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_After_AddViewInfo
                 //Constructor_After_AddViewInfo
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -420,11 +407,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_After_AddViewInfo
                 //Constructor_After_AddViewInfo
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -438,11 +424,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_After_InitializeControls
                 //Constructor_After_InitializeControls
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -456,11 +441,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_After_InitializeControls
                 //Constructor_After_InitializeControls
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -474,11 +458,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_End
                 //Constructor_End
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -492,11 +475,10 @@ namespace samntalloc_
         {
             try
             {
-                bool returnData = true;
                 //Constructor_End
                 //Constructor_End
 
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -903,9 +885,8 @@ namespace samntalloc_
 
                 //GetControl_Start
 
-                IControl returnObject = null;
                 //GetControl_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -923,9 +904,8 @@ namespace samntalloc_
 
                 //GetControl_Start
 
-                IControl returnObject = null;
                 //GetControl_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -943,9 +923,8 @@ namespace samntalloc_
 
                 //GetControl_Start
 
-                IControl returnObject = null;
                 //GetControl_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -963,9 +942,8 @@ namespace samntalloc_
 
                 //GetControl_Start
    
-                IControl returnObject = null;
                 //GetControl_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -983,9 +961,8 @@ namespace samntalloc_
 
                 //GetControl_ErrHdlr
 
-                IControl returnObject = null;
                 //GetControl_ErrHdlr
-                return returnObject;
+                return null;
             }
             catch (Exception exxx)
             {
@@ -1003,9 +980,8 @@ namespace samntalloc_
 
                 //GetControl_ErrHdlr
 
-                IControl returnObject = null;
                 //GetControl_ErrHdlr
-                return returnObject;
+                return null;
             }
             catch (Exception exxx)
             {
@@ -1024,9 +1000,8 @@ namespace samntalloc_
 
                 //GetDataItem_Start
 
-                string returnObject = "";
                 //GetDataItem_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1044,9 +1019,8 @@ namespace samntalloc_
 
                 //GetDataItem_Start
 
-                string returnObject = "";
                 //GetDataItem_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1064,9 +1038,8 @@ namespace samntalloc_
 
                 //GetDataItem_Start
 
-                string returnObject = "";
                 //GetDataItem_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1084,9 +1057,8 @@ namespace samntalloc_
 
                 //GetDataItem_Start
 
-                string returnObject = "";
                 //GetDataItem_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -1104,9 +1076,8 @@ namespace samntalloc_
 
                 //GetDataItem_ErrHdlr
 
-                string returnObject = "";
                 //GetDataItem_ErrHdlr
-                return returnObject;
+                return "";
             }
             catch (Exception exxx)
             {
@@ -1124,9 +1095,8 @@ namespace samntalloc_
 
                 //GetDataItem_ErrHdlr
 
-                string returnObject = "";
                 //GetDataItem_ErrHdlr
-                return returnObject;
+                return "";
             }
             catch (Exception exxx)
             {
@@ -1144,9 +1114,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_Start
 
-                long returnObject=1;
                 //GetDataItemInstances_End
-                return returnObject;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1164,9 +1133,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_Start
 
-                long returnObject = 1;
                 //GetDataItemInstances_End
-                return returnObject;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1184,9 +1152,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_Start
 
-                long returnObject = 1;
                 //GetDataItemInstances_End
-                return returnObject;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1204,9 +1171,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_Start
 
-                long returnObject = 1;
                 //GetDataItemInstances_End
-                return returnObject;
+                return 1;
             }
             catch (Exception exx)
             {
@@ -1224,9 +1190,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_ErrHdlr
 
-                long returnObject = 1;
                 //GetDataItemInstances_ErrHdlr
-                return returnObject;
+                return 1;
             }
             catch (Exception exxx)
             {
@@ -1244,9 +1209,8 @@ namespace samntalloc_
 
                 //GetDataItemInstances_ErrHdlr
 
-                long returnObject = 1;
                 //GetDataItemInstances_ErrHdlr
-                return returnObject;
+                return 1;
             }
             catch (Exception exxx)
             {
@@ -1397,9 +1361,8 @@ namespace samntalloc_
 
                 //GetVariable_Start
  
-                IGlobalVariable returnObject = null;
                 //GetVariable_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1417,9 +1380,8 @@ namespace samntalloc_
 
                 //GetVariable_Start
  
-                IGlobalVariable returnObject = null;
                 //GetVariable_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1867,9 +1829,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_Start 
-                bool returnData = true;
                 //PreProcess1_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1886,9 +1847,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_Start 
-                bool returnData = true;
                 //PreProcess1_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1905,9 +1865,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_End 
-                bool returnData = true;
                 //PreProcess1_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1924,9 +1883,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_End 
-                bool returnData = true;
                 //PreProcess1_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1943,9 +1901,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_ErrHdlr 
-                bool returnData = true;
                 //PreProcess1_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1962,9 +1919,8 @@ namespace samntalloc_
             {
 
                 //PreProcess1_ErrHdlr 
-                bool returnData = true;
                 //PreProcess1_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -1981,9 +1937,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_Start 
-                bool returnData = true;
                 //PreProcess2_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2000,9 +1955,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_Start 
-                bool returnData = true;
                 //PreProcess2_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2020,9 +1974,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_After_ExecuteServices 
-                bool returnData = true;
                 //PreProcess2_After_ExecuteServices
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2039,9 +1992,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_After_ExecuteServices 
-                bool returnData = true;
                 //PreProcess2_After_ExecuteServices
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2058,9 +2010,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_End 
-                bool returnData = true;
                 //PreProcess2_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2077,9 +2028,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_End 
-                bool returnData = true;
                 //PreProcess2_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2096,9 +2046,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_ErrHdlr 
-                bool returnData = true;
                 //PreProcess2_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2115,9 +2064,8 @@ namespace samntalloc_
             {
 
                 //PreProcess2_ErrHdlr 
-                bool returnData = true;
                 //PreProcess2_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2134,9 +2082,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_Start
-                bool returnData = true;
                 //PreProcess3_End
-                return returnData;
+                return true;
 
             }
             catch (Exception exx)
@@ -2154,9 +2101,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_Start
-                bool returnData = true;
                 //PreProcess3_End
-                return returnData;
+                return true;
 
             }
             catch (Exception exx)
@@ -2174,9 +2120,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_After_ExecuteService
-                bool returnData = true;
                 //PreProcess3_After_ExecuteService
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2193,9 +2138,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_After_ExecuteService
-                bool returnData = true;
                 //PreProcess3_After_ExecuteService
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2212,9 +2156,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_End
-                bool returnData = true;
                 //PreProcess3_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2231,9 +2174,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_End
-                bool returnData = true;
                 //PreProcess3_End
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2250,9 +2192,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_ErrHdlr
-                bool returnData = true;
                 //PreProcess3_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2269,9 +2210,8 @@ namespace samntalloc_
             {
 
                 //PreProcess3_ErrHdlr
-                bool returnData = true;
                 //PreProcess3_ErrHdlr
-                return returnData;
+                return true;
             }
             catch (Exception exx)
             {
@@ -2287,9 +2227,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_Start
-                object returnObject = null;
                 //GetContextValue_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2305,9 +2244,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_Start
-                object returnObject = null;
                 //GetContextValue_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2323,9 +2261,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_Start
-                object returnObject = null;
                 //GetContextValue_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2341,9 +2278,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_Start
-                object returnObject = null;
                 //GetContextValue_End
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2359,9 +2295,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_ErrHdlr
-                object returnObject = null;
                 //GetContextValue_ErrHdlr
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2378,9 +2313,8 @@ namespace samntalloc_
             try
             {
                 //GetContextValue_ErrHdlr
-                object returnObject = null;
                 //GetContextValue_ErrHdlr
-                return returnObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -2698,9 +2632,8 @@ namespace samntalloc_
 
   
                 //GetDisplayURL_Start
-                string returnObject = "";
                 //GetDisplayURL_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2719,9 +2652,8 @@ namespace samntalloc_
 
                 //GetDisplayURL_End
 
-                string returnObject = "";
                 //GetDisplayURL_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
@@ -2741,9 +2673,8 @@ namespace samntalloc_
 
                 //GetDisplayURL_End
 
-                string returnObject = "";
                 //GetDisplayURL_End
-                return returnObject;
+                return "";
             }
             catch (Exception exx)
             {
