@@ -2770,7 +2770,7 @@ namespace samntalloc_
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
             }
-            catch (Exception exx)
+            catch (Exception)
             {
                 //Do nothing
             }
