@@ -2311,7 +2311,7 @@ namespace samntalloc_
             catch (Exception) { }
         }
 
-        #region Async Mehods
+        #region Async Methods
 
         /// <summary>
         /// The asynchronous hooks have no try/catch and no message reporting. Any exception thrown
